@@ -44,8 +44,6 @@ namespace UnityEngine
 			screen.Clear();
 			Call("Update");
 			Call("OnGUI");
-			click = null;
-			mouseDown = false;
 			if (nextLevel != null)
 			{
 				string name = nextLevel;
