@@ -4121,7 +4121,7 @@ public class Resultado1 : MonoBehaviour {
 		
 		if(observacaoAtivaBotao == true){
 			if(observacaoTela == false){
-				if(observacaoTelaFS == false){
+				if(observacaoTelaFS == false && observacaoTelaNot == false){
 					if(GUI.Button(new Rect(Screen.width / 2 - 100 * unidadeLargura, Screen.height / 2 + 65 * unidadeAltura, 200 * unidadeLargura, 20 * unidadeAltura),"Observa" + cc + an + "o desta an" + aa + "lise!")){
 						observacaoTela = true;
 					}
@@ -4131,7 +4131,7 @@ public class Resultado1 : MonoBehaviour {
 		
 		if(observacaoAtivaBotaoNot == true){
 			if(observacaoTelaNot == false){
-				if(observacaoTelaFS == false){
+				if(observacaoTelaFS == false && observacaoTela == false){
 					if(GUI.Button(new Rect(Screen.width / 2 - 150 * unidadeLargura, Screen.height / 2 - 85 * unidadeAltura, 60 * unidadeLargura, 40 * unidadeAltura),"Observa" + cc + an + "o\nde nota" + cc + an + "o!")){
 						observacaoTelaNot = true;
 					}

@@ -106,6 +106,12 @@ public class JobsTests
 		tela = Pressiona("X");
 		Assert.DoesNotContain(tela, t => t.StartsWith("Em poucos casos"));
 		Assert.Contains("Im7 da própria tonalidade.", tela);
+
+		Abre("Analisar Acorde", "Dó", "Db", "m7", "Possibilidade 2", "Observação desta análise!");
+		Assert.DoesNotContain(Pressiona("Observação de notação!"), t => t.StartsWith("A melhor notação"));
+		Pressiona("X");
+		Pressiona("Observação de notação!");
+		Assert.DoesNotContain(Pressiona("Observação desta análise!"), t => t.StartsWith("A rigor"));
 	}
 
 	[Fact]
