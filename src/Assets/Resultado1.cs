@@ -3865,7 +3865,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade1){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Uma primeira possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Uma primeira possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec);
 			GUI.Label (rectReferencia, referencia);
@@ -3881,7 +3881,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade2){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec2);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec2);
 			GUI.Label (rectReferencia, referencia2);
@@ -3901,7 +3901,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade3){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec3);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec3);
 			GUI.Label (rectReferencia, referencia3);
@@ -3921,7 +3921,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade4){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec4);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec4);
 			GUI.Label (rectReferencia, referencia4);
@@ -3941,7 +3941,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade5){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec5);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec5);
 			GUI.Label (rectReferencia, referencia5);
@@ -3961,7 +3961,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade6){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec6);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec6);
 			GUI.Label (rectReferencia, referencia6);
@@ -3981,7 +3981,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade7){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec7);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec7);
 			GUI.Label (rectReferencia, referencia7);
@@ -4001,7 +4001,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade8){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec8);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec8);
 			GUI.Label (rectReferencia, referencia8);
@@ -4021,7 +4021,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade9){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec9);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec9);
 			GUI.Label (rectReferencia, referencia9);
@@ -4041,7 +4041,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade10){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec10);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec10);
 			GUI.Label (rectReferencia, referencia10);
@@ -4061,7 +4061,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade11){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec11);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec11);
 			GUI.Label (rectReferencia, referencia11);
@@ -4081,7 +4081,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade12){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec12);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec12);
 			GUI.Label (rectReferencia, referencia12);
@@ -4101,7 +4101,7 @@ public class Resultado1 : MonoBehaviour {
 		if(prioridade13){
 			GUI.Label (rectResultadoAnalise, "Resultado da an" +aa + "lise");
 			GUI.Label (rectPossibilidades, fundamental + sufixo + " na tonalidade de " + tonalidade);
-			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma " + "");
+			GUI.Label (rectPrioridadeX, "Outra possibilidade seria\neste acorde ser de uma ");
 			GUI.Label (rectGrauSecundario, grauSec13);
 			GUI.Label (rectFuncaoSecundaria, funcaoSec13);
 			GUI.Label (rectReferencia, referencia13);
