@@ -58,6 +58,15 @@ namespace UnityEngine
 		public static int height { get; set; } = 480;
 	}
 
+	// The GUI event that OnGUI is called for: the player calls it once for each, as Unity does.
+	public enum EventType { MouseUp, Repaint, Layout }
+
+	public class Event
+	{
+		public static Event current = new Event();
+		public EventType type;
+	}
+
 	public static class Input
 	{
 		public static bool GetMouseButtonDown(int button)

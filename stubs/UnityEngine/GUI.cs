@@ -31,7 +31,7 @@ namespace UnityEngine
 
 		static void Put(Rect position, string text)
 		{
-			if (!string.IsNullOrEmpty(text))
+			if (!string.IsNullOrEmpty(text) && Event.current.type == EventType.Repaint)
 				Player.screen.Add((position.y + scroll.y, position.x + scroll.x, text));
 		}
 
@@ -50,12 +50,12 @@ namespace UnityEngine
 			Put(position, text);
 		}
 
-		// A button shows on one line, and is clicked by that text.
+		// A button shows on one line, and is clicked by that text, in the click's event.
 		public static bool Button(Rect position, string text)
 		{
 			text = text.Replace('\n', ' ');
 			Put(position, "[" + text + "]");
-			if (Player.click != text)
+			if (Event.current.type != EventType.MouseUp || Player.click != text)
 				return false;
 			Player.click = null;
 			return true;

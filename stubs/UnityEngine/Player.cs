@@ -33,8 +33,8 @@ namespace UnityEngine
 			Call("Start");
 		}
 
-		// Runs one frame, with a click on the button whose text is pressed, if any; returns what it drew,
-		// top to bottom, then left to right.
+		// Runs one frame: Update, then OnGUI for its layout, the click on the button whose text is pressed, if any, and
+		// its repaint; returns what the repaint drew, top to bottom, then left to right.
 		public static List<string> Frame(string pressed = null)
 		{
 			Time.deltaTime = (float)clock.Elapsed.TotalSeconds;
@@ -43,7 +43,11 @@ namespace UnityEngine
 			mouseDown = pressed != null;
 			screen.Clear();
 			Call("Update");
-			Call("OnGUI");
+			foreach (EventType type in pressed != null ? new[] { EventType.Layout, EventType.MouseUp, EventType.Repaint } : new[] { EventType.Layout, EventType.Repaint })
+			{
+				Event.current.type = type;
+				Call("OnGUI");
+			}
 			if (nextLevel != null)
 			{
 				string name = nextLevel;

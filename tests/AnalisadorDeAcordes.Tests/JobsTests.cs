@@ -37,7 +37,7 @@ public class JobsTests
 		float antes = menu.scrollposition2.y;
 		Thread.Sleep(50);
 		Player.Frame();
-		Assert.True(menu.scrollposition2.y > antes);
+		Assert.Equal(antes + 18.5f * Time.deltaTime, menu.scrollposition2.y, 0.001f);
 		Assert.DoesNotContain("Sobre o 'Analisador de Acordes'", Pressiona("Voltar"));
 	}
 

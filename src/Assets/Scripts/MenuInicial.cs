@@ -163,7 +163,7 @@ public class MenuInicial : MonoBehaviour
 			GUI.EndScrollView();
 			
 			//Slide
-			if (GUI.skin == AnalisadorSkin1 )
+			if (GUI.skin == AnalisadorSkin1 && Event.current.type == EventType.Repaint)
 			{
 				if(scrollposition2.y < 1450 * unidadeAltura)
 				{
@@ -176,7 +176,7 @@ public class MenuInicial : MonoBehaviour
 				}
 			}
 			
-			if (GUI.skin == AnalisadorSkin2 )
+			if (GUI.skin == AnalisadorSkin2 && Event.current.type == EventType.Repaint)
 			{
 				if(scrollposition2.y < 1450 * unidadeAltura)
 				{
