@@ -1023,7 +1023,7 @@ public class Resultado1 : MonoBehaviour {
 			funcaoSec = textoFuncaoSecS;
 			referencia = "III (" + Escolha1.FundamentalExtensoArray[6] + ")" + textoReferencia;
 			
-			grauSec2 = "#IVm7(b5) (VIIm7(b5) do V7 com uso emancipado)." + textoGrauCH;
+			grauSec2 = "#IVm7(b5) (VIIm7(b5) do V7 com uso emancipado).";
 			funcaoSec2 = textoFuncaoCHS;
 			referencia2 = "";
 	

@@ -94,6 +94,7 @@ public class JobsTests
 		Assert.Contains("Im7 da própria tonalidade.", tela);
 		Assert.DoesNotContain("[Possibilidade 4]", tela);
 		Assert.Contains("IVm7 secundário do ", Pressiona("Possibilidade 2"));
+		Assert.Contains("#IVm7(b5) (VIIm7(b5) do V7 com uso emancipado).", Abre("Analisar Acorde", "Dó", "Gb", "m7(b5)", "Possibilidade 2"));
 	}
 
 	[Fact]
